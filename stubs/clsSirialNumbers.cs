@@ -12,7 +12,6 @@ namespace SirialNumbers
 
 		public Int32 Sirial_Numbers(string sGroup, ref string sNumber, string sVendor, bool bCpuLicense)
 		{
-			DEF_SIRIAL_DRIVE_NAME = "";
 			return -9999;
 		}
 	}
