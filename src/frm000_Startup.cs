@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Management;
 using System.IO;
@@ -345,8 +344,6 @@ namespace GRIB2AppTools
 			//========================================================
 			// UnPack ダイナミックライブラリ生成 
 			//========================================================
-			Assembly thisExe = System.Reflection.Assembly.GetExecutingAssembly();
-
 			// The helper library is rewritten from the embedded resource on every start.
 			// FileMode.Create truncates any existing file, and the write fails if the file is
 			// locked by another process.
