@@ -347,12 +347,12 @@ namespace GRIB2AppTools
 			// The helper library is rewritten from the embedded resource on every start.
 			// FileMode.Create truncates any existing file, and the write fails if the file is
 			// locked by another process.
-			string tmpName = clsCommon.Get_UserPath() + "\\" + clsCommon.DEF_CMD_DLL_NAME;
+			string sDllFile = clsCommon.Get_UserPath() + "\\" + clsCommon.DEF_CMD_DLL_NAME;
 
 			byte[] data = Properties.Resources.GribUnPack;
-			using (System.IO.FileStream outFile = new System.IO.FileStream(tmpName, System.IO.FileMode.Create))
+			using (System.IO.FileStream outFile = new System.IO.FileStream(sDllFile, System.IO.FileMode.Create))
 			{
-				//writes the tmpAssembly byte data to the filestream.
+				//writes the embedded library's bytes to the file.
 				outFile.Write(data, 0, data.Length);
 			}
 
