@@ -44,7 +44,7 @@ namespace GRIB2AppTools
 		{
 			const int SC_CLOSE = 0xF060;
 			const int WM_SYSCOMMAND = 0x112;
-			if ((((m.Msg == WM_SYSCOMMAND) && (m.WParam.ToInt32() == SC_CLOSE))))
+			if (m.Msg == WM_SYSCOMMAND && m.WParam.ToInt32() == SC_CLOSE)
 			{
 				return;
 
