@@ -409,7 +409,7 @@ namespace GRIB2AppTools
 			System.Threading.Thread.Sleep(WaitMs);
 			// Fades out over 100 steps of 0.01 opacity with about 10 ms each, so roughly one
 			// second plus paint time.
-			for (int i = 100; i > 0; i += -1)
+			for (int i = 100; i > 0; i--)
 			{
 				Opacity = 0.01 * i;
 				Application.DoEvents();
